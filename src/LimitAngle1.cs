@@ -52,7 +52,7 @@ public class LimitAngle1 : MonoBehaviour
 		minAngleXSin = 360 - maxAngleXSin;
 		
 		// limit the angle X and angle Y between 180 and maxAngleY
-		if((transform.localEulerAngles.y < 180))
+		if(transform.localEulerAngles.y < 180)
 		{
 			if(transform.localEulerAngles.y > maxAngleY)
 			{
@@ -66,25 +66,25 @@ public class LimitAngle1 : MonoBehaviour
 				neck1.transform.localEulerAngles = new Vector3(0, neck1.transform.localEulerAngles.y, neck1.transform.localEulerAngles.z);
 			}
 			// X below 180 is a positive tilt; X above 180 is a negative one.
-			if((transform.localEulerAngles.x < 180))
-				if((transform.localEulerAngles.x > maxAngleXSin))
+			if(transform.localEulerAngles.x < 180)
+				if(transform.localEulerAngles.x > maxAngleXSin)
 			{
 				transform.localEulerAngles = new Vector3(maxAngleXSin, transform.localEulerAngles.y, transform.localEulerAngles.z);
 				neck1.transform.localEulerAngles = new Vector3(maxAngleXSin, neck1.transform.localEulerAngles.y, neck1.transform.localEulerAngles.z);
 			}
-			if((transform.localEulerAngles.x > 180))
-				if((transform.localEulerAngles.x < minAngleXSin))
+			if(transform.localEulerAngles.x > 180)
+				if(transform.localEulerAngles.x < minAngleXSin)
 			{
 				transform.localEulerAngles = new Vector3(minAngleXSin, transform.localEulerAngles.y, transform.localEulerAngles.z);
 				neck1.transform.localEulerAngles = new Vector3(minAngleXSin, neck1.transform.localEulerAngles.y, neck1.transform.localEulerAngles.z);
 			}
 		}             
 		// limit the angle X and Y between minAngleY and 180
-		if((transform.localEulerAngles.y > 180))
+		if(transform.localEulerAngles.y > 180)
 		{
 			// minAngleY is read in the same 0–360 range, for example 300 for a turn of 60 the
 			// other way.
-			if((transform.localEulerAngles.y < minAngleY))
+			if(transform.localEulerAngles.y < minAngleY)
 			{
 				transform.localEulerAngles = new Vector3(transform.localEulerAngles.x, minAngleY, transform.localEulerAngles.z);
 				neck1.transform.localEulerAngles = new Vector3(neck1.transform.localEulerAngles.x, minAngleY, neck1.transform.localEulerAngles.z);
@@ -96,14 +96,14 @@ public class LimitAngle1 : MonoBehaviour
 			maxAngleXSin = -(maxAngleX1 - maxAngleX2) / maxAngleY * (360 - transform.localEulerAngles.y) + maxAngleX1;
 			minAngleXSin = 360 - maxAngleXSin;
 			
-			if((transform.localEulerAngles.x < 180))
-				if((transform.localEulerAngles.x > maxAngleXSin))
+			if(transform.localEulerAngles.x < 180)
+				if(transform.localEulerAngles.x > maxAngleXSin)
 			{
 				transform.localEulerAngles = new Vector3(maxAngleXSin, transform.localEulerAngles.y, transform.localEulerAngles.z);
 				neck1.transform.localEulerAngles = new Vector3(maxAngleXSin, neck1.transform.localEulerAngles.y, neck1.transform.localEulerAngles.z);
 			}
-			if((transform.localEulerAngles.x > 180))
-				if((transform.localEulerAngles.x < minAngleXSin))
+			if(transform.localEulerAngles.x > 180)
+				if(transform.localEulerAngles.x < minAngleXSin)
 			{
 				transform.localEulerAngles = new Vector3(minAngleXSin, transform.localEulerAngles.y, transform.localEulerAngles.z);
 				neck1.transform.localEulerAngles = new Vector3(minAngleXSin, neck1.transform.localEulerAngles.y, neck1.transform.localEulerAngles.z);
